@@ -106,6 +106,14 @@ namespace LanbeLor
             string condition = "1=1";
             if (!string.IsNullOrEmpty(svalue))
                 condition += " AND ID IN (" + svalue + ")";
+
+            if (MessageBox.Show("确定发送吗?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
+            {
+                sms.ReSendHis(GVar.User, GVar.Pass, condition);
+                MessageBox.Show("提交成功，系统将在指定系统发送", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                fds.BtnRefresh_Click(sender, e);
+                this.Close();
+            }
         }
     }
 }

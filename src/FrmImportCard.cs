@@ -148,24 +148,10 @@ namespace LanbeLor
             if (!string.IsNullOrEmpty(strMobile))
             {
                 LBTel.Items.Add(strMobile + "(" + strName + ")");
-                DispLBTel();
+                Utils.DispLBTel(LBTel);
                 num++;
                 radLabel2.Text = "当前已选择联系人" + num + "个";
             }
-        }
-
-        /// <summary>
-        /// 显示已选择的号码,自动排列列数
-        /// </summary>
-        private void DispLBTel()
-        {
-            if (LBTel.Items.Count == 0)
-            {
-                return;
-            }
-            LBTel.MultiColumn = true;
-            int mWidth= (int)LBTel.CreateGraphics().MeasureString("123456789012(张三先)", LBTel.Font).Width + 20;//设置每个Item的宽度
-            LBTel.ColumnWidth = mWidth;
         }
 
         private void LBTel_SelectedIndexChanged(object sender, EventArgs e)
@@ -216,7 +202,7 @@ namespace LanbeLor
                     radLabel2.Text = "当前已选择联系人" + num + "个";
                 }
             }
-            DispLBTel();
+            Utils.DispLBTel(LBTel);
         }
 
         //删除已选择的联系人
