@@ -9,10 +9,10 @@ namespace LanbeLor.Tests
     /// <summary>The paged lists: 待发短信, 短信记录 with its failed numbers, 回复短信.</summary>
     public class ListTests
     {
-        static void Show(RadButton screen, Form f)
+        static void Show(RadButton screen, Form f, string box)
         {
             Ui.Run(screen.PerformClick);
-            Ui.Run(Ui.Field<RadButton>(f, "BtnRefresh").PerformClick);
+            Ui.Find(f, box, f is FrmHFDX ? "btnFind" : "BtnFind");
         }
 
         static string Page(Form f) { return Ui.Field<RadLabel>(f, "LCur").Text; }
@@ -39,7 +39,7 @@ namespace LanbeLor.Tests
             int total = Count("select * from Pending where UserID=5"), pages = (total + 19) / 20;
             FrmDFDX f = Ui.Main.fdfdx;
             var grid = Ui.Field<RadGridView>(f, "GVSendMessage");
-            Show(Ui.Main.BtnDFDX, f);
+            Show(Ui.Main.BtnDFDX, f, "txt_SendCont");
             Assert.Equal("1/" + pages, Page(f));
             Assert.Equal(20, grid.Rows.Count);
             Ui.Run(() => Ui.Click(Ui.Field<RadLabel>(f, "LLast")));
@@ -48,7 +48,7 @@ namespace LanbeLor.Tests
             Assert.Equal(total - 20 * (pages - 1), grid.Rows.Count);
             Assert.DoesNotContain(Ui.Shown(grid), r => r.Contains("别人的待发"));
 
-            Ui.Run(() => { Ui.Field<RadTextBox>(f, "txt_SendCont").Text = "待发列表7"; Ui.Field<RadButton>(f, "BtnFind").PerformClick(); });
+            Ui.Find(f, "txt_SendCont", "BtnFind", "待发列表7");
             Assert.Equal(new[] { "13700000007|待发列表7" }, Ui.Shown(grid).Select(r => string.Join("|", r.Split('|').Take(2))));
             Assert.Equal("待发", grid.Rows[0].Cells["SendType"].FormattedValue);
             Ui.Run(Ui.Field<RadButton>(f, "BtnDelAll").PerformClick);
@@ -71,14 +71,14 @@ namespace LanbeLor.Tests
             int total = Count("select * from Record where UserID=5"), pages = (total + 19) / 20;
             FrmDXJL f = Ui.Main.fdxjl;
             var grid = Ui.Field<RadGridView>(f, "GVSendMessage");
-            Show(Ui.Main.BtnDXJL, f);
+            Show(Ui.Main.BtnDXJL, f, "txt_Send");
             Assert.Equal("1/" + pages, Page(f));
             Ui.Run(() => Ui.Click(Ui.Field<RadLabel>(f, "LNext")));
             Assert.Equal("2/" + pages, Page(f));
             Ui.Run(() => Ui.Click(Ui.Field<RadLabel>(f, "LPrev")));
             Assert.Equal("1/" + pages, Page(f));
 
-            Ui.Run(() => { Ui.Field<RadTextBox>(f, "txt_Send").Text = "记录列表20"; Ui.Field<RadButton>(f, "BtnFind").PerformClick(); });
+            Ui.Find(f, "txt_Send", "BtnFind", "记录列表20");
             Assert.Equal(1, grid.Rows.Count);
             Assert.EndsWith("|成功|个性群发", Ui.Shown(grid)[0]);
             Select(grid, 0);
@@ -95,8 +95,8 @@ namespace LanbeLor.Tests
                 Ui.Sql("insert into Record (UserID, Lot, ReceNumber, Content, SendTime, SendType, Sign) values (5, 900, @p0, '失败测试', datetime('now'), @p1, 2)", tel, ok);
             FrmDXJL f = Ui.Main.fdxjl;
             var grid = Ui.Field<RadGridView>(f, "GVSendMessage");
-            Show(Ui.Main.BtnDXJL, f);
-            Ui.Run(() => { Ui.Field<RadTextBox>(f, "txt_Send").Text = "失败测试"; Ui.Field<RadButton>(f, "BtnFind").PerformClick(); });
+            Ui.Run(Ui.Main.BtnDXJL.PerformClick);
+            Ui.Find(f, "txt_Send", "BtnFind", "失败测试");
             Func<FrmDisSend> open = () =>
             {
                 Select(grid, 0);
@@ -142,17 +142,16 @@ namespace LanbeLor.Tests
             int total = Count("select * from Reply where UserID=5 and Delete_State=1"), pages = (total + 19) / 20;
             FrmHFDX f = Ui.Main.fhfdx;
             var grid = Ui.Field<RadGridView>(f, "GVSendMessage");
-            Show(Ui.Main.BtnHFDX, f);
+            Show(Ui.Main.BtnHFDX, f, "txt_Find");
             Assert.Equal("1/" + pages, Page(f));
             Ui.Run(() => Ui.Click(Ui.Field<RadLabel>(f, "LLast")));
             Assert.Equal(total - 20 * (pages - 1), grid.Rows.Count);
 
-            var find = Ui.Field<RadTextBox>(f, "txt_Find");
-            Ui.Run(() => { find.Text = "15800000013"; Ui.Field<RadButton>(f, "btnFind").PerformClick(); });
+            Ui.Find(f, "txt_Find", "btnFind", "15800000013");
             Assert.Equal(new object[] { "收到13" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Content"].Value));
-            Ui.Run(() => { find.Text = "回复"; Ui.Field<RadButton>(f, "btnFind").PerformClick(); });
+            Ui.Find(f, "txt_Find", "btnFind", "回复");
             Assert.Equal(0, grid.Rows.Count);
-            Ui.Run(() => { find.Text = "收到2"; Ui.Field<RadButton>(f, "btnFind").PerformClick(); });
+            Ui.Find(f, "txt_Find", "btnFind", "收到2");
             Assert.Equal(new object[] { "收到2", "收到20" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Content"].Value).OrderBy(x => x));
 
             Select(grid, 0, 1);

@@ -47,8 +47,9 @@ namespace LanbeLor.Tests
             File.WriteAllLines(file, new[] { "13500000003", "", "13600000004" });
             Ui.Run(Get<RadMenuItem>("MnuImport").PerformClick, d =>
             {
-                Get<OpenFileDialog>("openTxtDlg").FileName = file;
-                d.DialogResult = DialogResult.OK;
+                var all = Ui.All(d).ToList();
+                all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                all.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             });
             Assert.Equal(new[] { "13800000001\r", "13900000002", "13500000003", "13600000004" }, tel.Items.Cast<string>());
             Assert.StartsWith("当前共有4个接收者", Info);
@@ -73,13 +74,13 @@ namespace LanbeLor.Tests
         [Fact]
         public void RepeatRemovesLaterCopiesAndDelNumTheInvalidNumbers()
         {
-            Numbers("13800000001", "13800000001\r", "abc", "13900000002", "13800000001", "1390000000");
+            Numbers("13800000001", "abc", "13800000001\r", "1390000000", "13900000002");
             Ui.Run(Get<RadButton>("btn_Repeat").PerformClick);
-            Assert.Equal(new[] { "13800000001", "13900000002", "1390000000", "abc" }, tel.Items.Cast<string>().OrderBy(x => x));
+            Assert.Equal(new[] { "13800000001", "abc", "1390000000", "13900000002" }, tel.Items.Cast<string>());
             Assert.Empty(tel.SelectedItems);
 
             Ui.Run(Get<RadButton>("btn_DelNum").PerformClick);
-            Assert.Equal(new[] { "13800000001", "13900000002" }, tel.Items.Cast<string>().OrderBy(x => x));
+            Assert.Equal(new[] { "13800000001", "13900000002" }, tel.Items.Cast<string>());
             Ui.Run(Get<RadButton>("btn_DelNum").PerformClick, Ui.Reply());
             Assert.Contains("已无错误号码", Ui.Messages[0]);
 
@@ -146,6 +147,7 @@ namespace LanbeLor.Tests
             }
             Assert.Equal(2, records());
             Ui.Run(Ui.Main.BtnDXJL.PerformClick);
+            Ui.Find(Ui.Main.fdxjl, "txt_Send", "BtnFind", "今晚聚餐");
             var shown = Ui.Shown(Ui.Field<RadGridView>(Ui.Main.fdxjl, "GVSendMessage"));
             Assert.Contains(shown, r => r.Contains("|13800000011|今晚聚餐【演示】|") && r.EndsWith("|成功|普通群发"));
             Assert.Contains(shown, r => r.Contains("|18900000012|今晚聚餐【演示】|"));
@@ -168,9 +170,10 @@ namespace LanbeLor.Tests
             Ui.Run(Get<RadButton>("BtnSendLater").PerformClick, Ui.Fill(at), Ui.Reply(), Ui.Reply());
             Assert.Equal(1, Ui.Sql("select * from Pending where Content like '周末%'").Rows.Count);
             Ui.Run(Ui.Main.BtnDFDX.PerformClick);
+            Ui.Find(Ui.Main.fdfdx, "txt_SendCont", "BtnFind", "周末");
             var shown = Ui.Shown(Ui.Field<RadGridView>(Ui.Main.fdfdx, "GVSendMessage"));
-            Assert.Contains(shown, r => r.StartsWith("13600000021|周末郊游【演示】|") && r.Contains("2027") && r.Contains("8:30")
-                && r.EndsWith("|待发|普通群发"));
+            Assert.Single(shown);
+            Assert.Matches(@"^13600000021\|周末郊游【演示】\|.*2027.* 0?8:30:00\|待发\|普通群发$", shown[0]);
         }
 
         [Fact]

@@ -65,7 +65,8 @@ namespace LanbeLor.Tests
                 handlers.Enqueue(Reply(DialogResult.Cancel));
             }
             seen.Add(modal);
-            handlers.Dequeue()(modal);
+            // Run outside the tick, so that a dialog the handler opens is answered too.
+            main.BeginInvoke(handlers.Dequeue(), modal);
         }
 
         /// <summary>Runs the step on the UI thread, answering the dialogs it opens in turn.</summary>
@@ -135,6 +136,21 @@ namespace LanbeLor.Tests
         {
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c,
                 new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X + at.Width / 2, at.Y + at.Height / 2, 0) });
+        }
+
+        /// <summary>Shows the list screen with its find box cleared, as a user starting afresh would.</summary>
+        public static void Find(Form f, string box, string button, string text = "")
+        {
+            Run(() => { Field<Control>(f, box).Text = text; Field<Button>(f, button).PerformClick(); });
+        }
+
+        public static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x)) yield return y;
+            }
         }
 
         public static T Open<T>() where T : Form
