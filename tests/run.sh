@@ -3,8 +3,8 @@
 # then stops the server.
 set -eo pipefail
 cd "$(dirname "$0")/.."
-dotnet build stubs/SmsServer/SmsServer.csproj -nologo -v q -p:NoWarn=NU1603
-dotnet build tests/LanbeLor.Tests/LanbeLor.Tests.csproj -nologo -v q -p:NoWarn=NU1603
+dotnet build stubs/SmsServer/SmsServer.csproj -nologo -v q
+dotnet build tests/LanbeLor.Tests/LanbeLor.Tests.csproj -nologo -v q
 export SMS_DB="$(mktemp -d)/sms.db"
 mono stubs/SmsServer/bin/Debug/net48/SmsServer.exe > "$SMS_DB.log" 2>&1 &
 server=$!
