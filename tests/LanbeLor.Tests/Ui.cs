@@ -47,9 +47,24 @@ namespace LanbeLor.Tests
                         timer.Tick += (s, e) => Answer();
                         timer.Start();
                     }));
+                    AppDomain.CurrentDomain.ProcessExit += (s, e) => DisposeForms();
                 }
                 return main;
             }
+        }
+
+        /// <summary>
+        /// Disposes every form on the UI thread as the run ends: under Mono, a form left to the finalizer
+        /// (a dialog that Close only hid) lays out its owner after GDI+ has gone, and the process fails.
+        /// </summary>
+        static void DisposeForms()
+        {
+            main.BeginInvoke((Action)(() =>
+            {
+                var forms = Application.OpenForms.Cast<Form>().ToList();
+                for (int i = 0; i < forms.Count; i++) forms.AddRange(forms[i].OwnedForms.Except(forms));
+                foreach (var f in forms.AsEnumerable().Reverse()) f.Dispose();
+            })).AsyncWaitHandle.WaitOne(10000);
         }
 
         static void Answer()
