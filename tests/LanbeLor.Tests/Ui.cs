@@ -54,14 +54,15 @@ namespace LanbeLor.Tests
         }
 
         /// <summary>
-        /// Disposes every form on the UI thread as the run ends: under Mono, a form left to the finalizer
-        /// (a dialog that Close only hid) lays out its owner after GDI+ has gone, and the process fails.
+        /// Disposes the open forms, the dialogs answered and the forms they own on the UI thread as the run
+        /// ends: under Mono, an owned form left to the finalizer (a dialog or message box that Close only hid)
+        /// lays out its owner after GDI+ has gone, and the process fails.
         /// </summary>
         static void DisposeForms()
         {
             main.BeginInvoke((Action)(() =>
             {
-                var forms = Application.OpenForms.Cast<Form>().ToList();
+                var forms = Application.OpenForms.Cast<Form>().Union(seen).ToList();
                 for (int i = 0; i < forms.Count; i++) forms.AddRange(forms[i].OwnedForms.Except(forms));
                 foreach (var f in forms.AsEnumerable().Reverse()) f.Dispose();
             })).AsyncWaitHandle.WaitOne(10000);
