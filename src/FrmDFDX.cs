@@ -63,11 +63,11 @@ namespace LanbeLor
             //翻页位置
             if (curPage == -9999)
             {
-                curPage = allPage;//跳到指定页
+                curPage = Math.Max(allPage, 1);//跳到指定页
             }
             else if (curPage > allPage)
             {
-                curPage = allPage;
+                curPage = Math.Max(allPage, 1);
             }
             else if (curPage <= 0)
             {
@@ -151,6 +151,10 @@ namespace LanbeLor
             for (int i = 0; i < num; i++ )
             {
                 mIDstr += GVSendMessage.SelectedRows[i].Cells["ID"].Value+",";
+            }
+            if (mIDstr == "")
+            {
+                return;
             }
                 
             mIDstr = mIDstr.Substring(0, mIDstr.Length - 1);

@@ -44,13 +44,13 @@ namespace LanbeLor
             int num = (int)Math.Ceiling((double)jLRecordCount * 1.0 / (double)this.nPageSize);
             if (this.curPage == -9999)
             {
-                this.curPage = num;
+                this.curPage = Math.Max(num, 1);
             }
             else
             {
                 if (this.curPage > num)
                 {
-                    this.curPage = num;
+                    this.curPage = Math.Max(num, 1);
                 }
                 else
                 {
@@ -144,6 +144,10 @@ namespace LanbeLor
             for (int i = 0; i < this.GVSendMessage.SelectedRows.Count; i++)
             {
                 text = text + this.GVSendMessage.SelectedRows[i].Cells["ID"].Value + ",";
+            }
+            if (text == "")
+            {
+                return;
             }
             text = text.Substring(0, text.Length - 1);
             if (this.sms.DeleteDXJLT(GVar.User, GVar.Pass, text) <= 0)

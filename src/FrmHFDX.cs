@@ -48,11 +48,11 @@ namespace LanbeLor
 
             if (curPage == -9999)
             {
-                curPage = TotalPage;
+                curPage = Math.Max(TotalPage, 1);
             }
             else if (curPage > TotalPage)
             {
-                curPage = TotalPage;
+                curPage = Math.Max(TotalPage, 1);
             }
             else if (curPage <= 0)
             {

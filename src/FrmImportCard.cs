@@ -169,14 +169,15 @@ namespace LanbeLor
             groupItem item = (groupItem)LBGroup.SelectedItem;
             string str = "select ID as 编号, Name as 姓名,Nickname as 昵称,Mobile as 手机号码,EMail as 电子邮件,sex as 性别,Brithday as 出生年月,"
             + "Address as 地址,Company as 所在公司,Website as 网站,Jobs as 职位,OfficeTel as 办公电话,HomeTel as 家庭电话,Tex as 传真,InsMessage as 即时通讯,"
-            + "(select GroupName from Groups where Groups.ID=LinksBook.Groups) as 组名 from LinksBook";
+            + "(select GroupName from Groups where Groups.ID=LinksBook.Groups) as 组名 from LinksBook where MemberID=?";
 
             int i = item.groupID;
             if (i != 0)
             {
-                str = str + " WHERE GROUPS=" + i.ToString();
+                str = str + " AND GROUPS=" + i.ToString();
             }
             OleDbDataAdapter da = new OleDbDataAdapter(str, cn);
+            da.SelectCommand.Parameters.AddWithValue("?", GVar.ID);
             DataSet ds = new DataSet();
             da.Fill(ds, "LinksBook");
 
@@ -211,7 +212,9 @@ namespace LanbeLor
             for (int i = LBTel.SelectedItems.Count - 1; i >= 0; --i)   
             {   
                 LBTel.Items.Remove(LBTel.SelectedItems[i]);   
+                num--;
             } 
+            radLabel2.Text = "当前已选择联系人" + num + "个";
 
         }
 
@@ -220,6 +223,10 @@ namespace LanbeLor
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                cn.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -95,11 +95,11 @@ namespace LanbeLor
             //异常判断
             if (curPage == -9999)   //最后页
             {
-                curPage = nTotalPage;
+                curPage = Math.Max(nTotalPage, 1);
             }
             else if (curPage > nTotalPage)
             {
-                curPage = nTotalPage;
+                curPage = Math.Max(nTotalPage, 1);
             }
             else if (curPage <= 0)
             {
@@ -121,9 +121,12 @@ namespace LanbeLor
         /// </summary>
         void msgLib_GetPagerCompleted(object sender, LanbeLor.msgLib.GetPagerCompletedEventArgs e)
         {
-            // On a failed request the grid and page label keep their previous contents.
+            // On a failed request the grid and page label keep their previous contents, and curPage
+            // goes back to the page they show.
             if (e.Error != null)
             {
+                curPage = int.Parse(LCur.Text);
+                MessageBox.Show(e.Error.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             System.Data.DataSet ds = e.Result;

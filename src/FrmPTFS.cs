@@ -181,7 +181,13 @@ namespace LanbeLor
                 {
                     {
                         string Cont = TxtMsg.Text + TxtSendName.Text;
+                        string BadNum = Utils.GetNum(LBTel);
                         string KWords = sms.getkeyword(Cont);
+                        if (BadNum != "")
+                        {
+                            MessageBox.Show(BadNum + ";号码输入有误!", "提示");
+                            return;
+                        }
                         if (KWords != "0")
                         {
                             MessageBox.Show("提交失败,内容包含关键字:" + KWords + ",请重新编辑内容!", "提示");
@@ -318,13 +324,14 @@ namespace LanbeLor
                 string tel = "";
                 for (int i = 0; i < LBTel.Items.Count; i++)
                 {
-                    tel = tel + LBTel.Items[i].ToString().Replace("\r", "") + ",";
+                    tel = tel + LBTel.Items[i].ToString().Replace("\r", "") + "\n";
                 }
                 tel = tel.Substring(0, tel.Length - 1);
                 string[] temp;
-                temp = tel.Split(',');
+                temp = tel.Split('\n');
                 // Later copies of a number are selected while the first occurrence stays; the
                 // selection then marks what gets removed.
+                LBTel.ClearSelected();
                 for (int i = 0; i < temp.Length; i++)
                 {
                     for (int j = i + 1; j < temp.Length; j++)
@@ -360,6 +367,7 @@ namespace LanbeLor
             {
                 string[] temp;
                 temp = tel.Split(',');
+                LBTel.ClearSelected();
                 for(int i=0;i<temp.Length;i++)
                 {
                     LBTel.SetSelected((int.Parse( temp[i])-1), true);

@@ -130,7 +130,7 @@ namespace LanbeLor
             this.TxtNewPass.PasswordChar = '*';
             this.TxtNewPass.Size = new System.Drawing.Size(128, 21);
             this.TxtNewPass.TabIndex = 2;
-            this.TxtNewPass.Text = "radTextBox3";
+            this.TxtNewPass.Text = "";
             // 
             // TxtOldPass
             // 
@@ -139,7 +139,7 @@ namespace LanbeLor
             this.TxtOldPass.PasswordChar = '*';
             this.TxtOldPass.Size = new System.Drawing.Size(128, 21);
             this.TxtOldPass.TabIndex = 1;
-            this.TxtOldPass.Text = "radTextBox2";
+            this.TxtOldPass.Text = "";
             // 
             // radLabel3
             // 
@@ -167,7 +167,7 @@ namespace LanbeLor
             this.TxtRePass.PasswordChar = '*';
             this.TxtRePass.Size = new System.Drawing.Size(128, 21);
             this.TxtRePass.TabIndex = 3;
-            this.TxtRePass.Text = "radTextBox1";
+            this.TxtRePass.Text = "";
             // 
             // radLabel2
             // 

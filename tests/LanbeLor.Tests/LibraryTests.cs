@@ -138,6 +138,8 @@ namespace LanbeLor.Tests
             RadTreeNode node = Custom("模板测试");
             string kind = node.Tag.ToString();
             Press(tree, node);
+            Assert.True(Ui.Wait(() => grid.Rows.Count == 0));
+            Assert.Equal("1", Get<RadLabel>("LCur").Text);
             Ui.Run(Get<RadButton>("BtnAddMsg").PerformClick, d =>
             {
                 Ui.Field<RadTextBox>(d, "TxtMsg").Text = "  ";

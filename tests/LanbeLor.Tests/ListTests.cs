@@ -55,6 +55,8 @@ namespace LanbeLor.Tests
             Assert.Equal("", Ui.Field<RadTextBox>(f, "txt_SendCont").Text);
             Assert.Equal("1/" + pages, Page(f));
 
+            Ui.Run(() => { grid.CurrentCell = grid.Rows[0].Cells["Content"]; grid.ClearSelection(); Ui.Field<RadButton>(f, "BtnDel").PerformClick(); });
+            Assert.Equal(total, Count("select * from Pending where UserID=5"));
             var ids = new[] { grid.Rows[0].Cells["ID"].Value, grid.Rows[1].Cells["ID"].Value };
             Select(grid, 0, 1);
             Ui.Run(Ui.Field<RadButton>(f, "BtnDel").PerformClick);

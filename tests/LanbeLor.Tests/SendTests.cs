@@ -75,14 +75,18 @@ namespace LanbeLor.Tests
         public void RepeatRemovesLaterCopiesAndDelNumTheInvalidNumbers()
         {
             Numbers("13800000001", "abc", "13800000001\r", "1390000000", "13900000002");
-            Ui.Run(Get<RadButton>("btn_Repeat").PerformClick);
+            Ui.Run(() => { tel.SetSelected(1, true); Get<RadButton>("btn_Repeat").PerformClick(); });
             Assert.Equal(new[] { "13800000001", "abc", "1390000000", "13900000002" }, tel.Items.Cast<string>());
             Assert.Empty(tel.SelectedItems);
 
-            Ui.Run(Get<RadButton>("btn_DelNum").PerformClick);
+            Ui.Run(() => { tel.SetSelected(0, true); Get<RadButton>("btn_DelNum").PerformClick(); });
             Assert.Equal(new[] { "13800000001", "13900000002" }, tel.Items.Cast<string>());
             Ui.Run(Get<RadButton>("btn_DelNum").PerformClick, Ui.Reply());
             Assert.Contains("已无错误号码", Ui.Messages[0]);
+
+            Numbers("13800000001,13900000002", "13800000001", "13800000001");
+            Ui.Run(Get<RadButton>("btn_Repeat").PerformClick);
+            Assert.Equal(new[] { "13800000001,13900000002", "13800000001" }, tel.Items.Cast<string>());
 
             Numbers();
             Ui.Run(Get<RadButton>("btn_Repeat").PerformClick, Ui.Reply());
@@ -166,7 +170,12 @@ namespace LanbeLor.Tests
             Ui.Run(Get<RadButton>("BtnSendLater").PerformClick, Ui.Fill(at), Ui.Reply(), Ui.Reply());
             Assert.Contains("关键字:赌博", Ui.Messages[1]);
 
+            Numbers("13600000021", "abc");
             Ui.Run(() => f.TxtMsg.Text = "周末郊游");
+            Ui.Run(Get<RadButton>("BtnSendLater").PerformClick, Ui.Fill(at), Ui.Reply(), Ui.Reply());
+            Assert.Contains("abc;号码输入有误!", Ui.Messages[1]);
+            Numbers("13600000021");
+
             Ui.Run(Get<RadButton>("BtnSendLater").PerformClick, Ui.Fill(at), Ui.Reply(), Ui.Reply());
             Assert.Equal(1, Ui.Sql("select * from Pending where Content like '周末%'").Rows.Count);
             Ui.Run(Ui.Main.BtnDFDX.PerformClick);

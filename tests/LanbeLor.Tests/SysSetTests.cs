@@ -15,14 +15,15 @@ namespace LanbeLor.Tests
             RadButton ok = Ui.Field<RadButton>(f, "BtnPassOK");
             string before = GVar.Pass;
 
-            Ui.Run(() => { old.Text = "wrong"; pass.Text = again.Text = "new456"; ok.PerformClick(); }, Ui.Reply());
-            Assert.Contains("原始密码输入有误", Ui.Messages[0]);
-            Ui.Run(() => { old.Text = before; again.Text = "new457"; ok.PerformClick(); }, Ui.Reply());
+            // Typed into the boxes as the form opens them, without clearing first.
+            Ui.Run(() => { old.Text += before; pass.Text += "new456"; again.Text += "new457"; ok.PerformClick(); }, Ui.Reply());
             Assert.Contains("新密码和确定密码不一样", Ui.Messages[0]);
+            Ui.Run(() => { old.Text = "wrong"; again.Text = "new456"; ok.PerformClick(); }, Ui.Reply());
+            Assert.Contains("原始密码输入有误", Ui.Messages[0]);
             Assert.Equal(before, Ui.Sql("select Pass from Member where ID=5").Rows[0][0]);
             try
             {
-                Ui.Run(() => { again.Text = "new456"; ok.PerformClick(); }, Ui.Reply());
+                Ui.Run(() => { old.Text = before; ok.PerformClick(); }, Ui.Reply());
                 Assert.Contains("密码修改成功", Ui.Messages[0]);
                 Assert.Equal("new456", GVar.Pass);
                 Assert.Equal("new456", Ui.Sql("select Pass from Member where ID=5").Rows[0][0]);
