@@ -32,8 +32,7 @@ namespace LanbeLor
         //载入窗口
         private void FrmAbout_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon icon = new System.Drawing.Icon(GVar.icon);
-            this.Icon = icon;
+            this.Icon = new System.Drawing.Icon(GVar.icon);
         }
 
         private void BtnClose_Click(object sender, EventArgs e)

@@ -30,8 +30,7 @@ namespace LanbeLor
         public string SendTel = "";
         private void FrmCount_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon icon = new System.Drawing.Icon(GVar.icon);
-            this.Icon = icon;
+            this.Icon = new System.Drawing.Icon(GVar.icon);
             int m_mo = 0;
             int m_un = 0;
             int m_tel = 0;

@@ -116,8 +116,7 @@ namespace LanbeLor
         //窗口初始化
         private void FrmDFDX_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon icon = new System.Drawing.Icon(GVar.icon);
-            this.Icon = icon;
+            this.Icon = new System.Drawing.Icon(GVar.icon);
 
             curPage = 1;
             MsgPageChang();

@@ -87,8 +87,7 @@ namespace LanbeLor
         }
         public void FrmDXJL_Load(object sender, EventArgs e)
         {
-            Icon icon = new Icon(GVar.icon);
-            base.Icon = icon;
+            this.Icon = new Icon(GVar.icon);
             this.curPage = 1;
             this.MsgPageChang();
         }

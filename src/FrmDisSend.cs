@@ -26,8 +26,7 @@ namespace LanbeLor
 
         private void FrmDisSend_Load(object sender, EventArgs e)
         {
-            Icon ico = new Icon(GVar.icon);
-            this.Icon = ico;
+            this.Icon = new Icon(GVar.icon);
 
             // Columns come only from the designer, which binds them by FieldName, so fields the
             // query returns without a matching column are not shown.

@@ -31,8 +31,7 @@ namespace LanbeLor
 
         private void FrmHFDX_Load(object sender, EventArgs e)
         {
-            Icon icon = new Icon(GVar.icon);
-            this.Icon = icon;
+            this.Icon = new Icon(GVar.icon);
             this.curPage = 1;
             this.MsgPageChang();
         }

@@ -96,8 +96,7 @@ namespace LanbeLor
         /// <param name="e"></param>
         private void FrmImportCard_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon icon = new System.Drawing.Icon(GVar.icon);
-            this.Icon = icon;
+            this.Icon = new System.Drawing.Icon(GVar.icon);
 
             cn.Close();
             cn.Open();

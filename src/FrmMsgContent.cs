@@ -39,8 +39,7 @@ namespace LanbeLor
 
         private void FrmMsgContent_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon icon = new System.Drawing.Icon(GVar.icon);
-            this.Icon = icon;
+            this.Icon = new System.Drawing.Icon(GVar.icon);
             TxtMsg.Text = sMsg;
         }
 

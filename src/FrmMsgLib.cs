@@ -194,8 +194,7 @@ namespace LanbeLor
         DataTable dtKind2=null;
         private void FrmMsgLib_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon ass = new System.Drawing.Icon(GVar.icon);
-            this.Icon = ass;
+            this.Icon = new System.Drawing.Icon(GVar.icon);
             MnuAddSubKind.Click += new EventHandler(MnuAddKind_Click);
             MnuAddTJKind.Click += new EventHandler(MnuAddKind_Click);
             System.Data.DataSet ds = msgLib.GetKind(GVar.User, GVar.Pass, "1=1 and MemberID=0");

@@ -39,8 +39,7 @@ namespace LanbeLor
 
         private void FrmPTFS_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon icon = new System.Drawing.Icon(GVar.icon);
-            this.Icon = icon; 
+            this.Icon = new System.Drawing.Icon(GVar.icon);
             // The long-message checkbox is shown only when GVar.IsLongMsg is set.
             if(GVar.IsLongMsg)
             {

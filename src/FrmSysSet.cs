@@ -283,8 +283,7 @@ namespace LanbeLor
         }
         private void FrmSysSet_Load(object sender, EventArgs e)
         {
-            System.Drawing.Icon icon = new System.Drawing.Icon(GVar.icon);
-            base.Icon = icon;
+            this.Icon = new System.Drawing.Icon(GVar.icon);
         }
     }
 }
