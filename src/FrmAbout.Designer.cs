@@ -11,7 +11,7 @@ namespace LanbeLor
             this.radLabel5 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel6 = new Telerik.WinControls.UI.RadLabel();
             this.BtnClose = new Telerik.WinControls.UI.RadButton();
-            this.rtDXJL = new Telerik.WinControls.UI.RadButton();
+            this.BtnOK = new Telerik.WinControls.UI.RadButton();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel3)).BeginInit();
@@ -19,7 +19,7 @@ namespace LanbeLor
             ((System.ComponentModel.ISupportInitialize)(this.radLabel5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BtnClose)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rtDXJL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOK)).BeginInit();
             this.SuspendLayout();
             // 
             // radLabel1
@@ -80,14 +80,14 @@ namespace LanbeLor
             this.BtnClose.Text = "关闭(&C)";
             this.BtnClose.Click += new System.EventHandler(this.BtnClose_Click);
             // 
-            // rtDXJL
+            // BtnOK
             // 
-            this.rtDXJL.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.rtDXJL.Location = new System.Drawing.Point(120, 190);
-            this.rtDXJL.Name = "rtDXJL";
-            this.rtDXJL.Size = new System.Drawing.Size(75, 25);
-            this.rtDXJL.TabIndex = 6;
-            this.rtDXJL.Text = "确定(&O)";
+            this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.BtnOK.Location = new System.Drawing.Point(120, 190);
+            this.BtnOK.Name = "BtnOK";
+            this.BtnOK.Size = new System.Drawing.Size(75, 25);
+            this.BtnOK.TabIndex = 6;
+            this.BtnOK.Text = "确定(&O)";
             // 
             // FrmAbout
             // 
@@ -98,7 +98,7 @@ namespace LanbeLor
             this.Controls.Add(this.radLabel4);
             this.Controls.Add(this.radLabel5);
             this.Controls.Add(this.radLabel6);
-            this.Controls.Add(this.rtDXJL);
+            this.Controls.Add(this.BtnOK);
             this.Controls.Add(this.BtnClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -114,7 +114,7 @@ namespace LanbeLor
             ((System.ComponentModel.ISupportInitialize)(this.radLabel5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BtnClose)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rtDXJL)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtnOK)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

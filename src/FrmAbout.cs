@@ -13,7 +13,7 @@ namespace LanbeLor
         private Telerik.WinControls.UI.RadLabel radLabel5;
         private Telerik.WinControls.UI.RadLabel radLabel6;
         private Telerik.WinControls.UI.RadButton BtnClose;
-        private Telerik.WinControls.UI.RadButton rtDXJL;
+        private Telerik.WinControls.UI.RadButton BtnOK;
 
         protected override void Dispose(bool disposing)
         {

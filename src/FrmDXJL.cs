@@ -214,7 +214,7 @@ namespace LanbeLor
             int lot = Convert.ToInt32(this.GVSendMessage.CurrentRow.Cells["Lot"].Value);
             FrmDisSend frmDisSend = new FrmDisSend();
             frmDisSend.Lot = lot;
-            frmDisSend.fds = this;
+            frmDisSend.fdxjl = this;
             frmDisSend.Show();
         }
         private void GVSendMessage_CurrentRowChanging(object sender, CurrentRowChangingEventArgs e)

@@ -9,7 +9,7 @@ namespace LanbeLor
 {
     public partial class FrmDisSend : BaseGridForm
     {
-        public FrmDXJL fds;
+        public FrmDXJL fdxjl;
         public int Lot;
 
         LanbeLor.sysService.Service ss = new LanbeLor.sysService.Service();
@@ -70,9 +70,9 @@ namespace LanbeLor
             {
                 sms.ReSendHis(GVar.User, GVar.Pass, "Lot=" + this.Lot.ToString());
                 MessageBox.Show("提交成功，系统将在指定系统发送", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // The owning history list is refreshed before this window closes, so fds must be
+                // The owning history list is refreshed before this window closes, so fdxjl must be
                 // set by whoever opens this form.
-                fds.BtnRefresh_Click(sender, e);
+                fdxjl.BtnRefresh_Click(sender, e);
                 this.Close();
             }
         }
@@ -110,7 +110,7 @@ namespace LanbeLor
             {
                 sms.ReSendHis(GVar.User, GVar.Pass, condition);
                 MessageBox.Show("提交成功，系统将在指定系统发送", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                fds.BtnRefresh_Click(sender, e);
+                fdxjl.BtnRefresh_Click(sender, e);
                 this.Close();
             }
         }

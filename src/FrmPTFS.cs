@@ -129,12 +129,12 @@ namespace LanbeLor
           }
           if (dr == DialogResult.OK)
           {
-              double Type = ss.GetPrice(GVar.User, GVar.Pass, GVar.FatherID);
-              int Retry = ss.getCanTestNum(GVar.User, GVar.Pass, GVar.FatherID);
+              double price = ss.GetPrice(GVar.User, GVar.Pass, GVar.FatherID);
+              int testnum = ss.getCanTestNum(GVar.User, GVar.Pass, GVar.FatherID);
 
               // Sending is refused only when both values are zero or below; if either one is
               // positive, it continues.
-              if (Type <= 0 && Retry <= 0)
+              if (price <= 0 && testnum <= 0)
               {
                   MessageBox.Show("您的余额不足,无法发送！", "提示");
                   return;
@@ -192,8 +192,7 @@ namespace LanbeLor
                             MessageBox.Show("提交失败,内容包含关键字:" + KWords + ",请重新编辑内容!", "提示");
                             return;
                         }
-                        DateTime dt = f.SendTime;
-                        Utils.ALLSMS(LBTel,Cont,1,dt,2, IsLongMsg);
+                        Utils.ALLSMS(LBTel,Cont,1,f.SendTime,2, IsLongMsg);
                         Utils.ShowSendInfo();
                     }
                 }
@@ -284,7 +283,7 @@ namespace LanbeLor
         private void btn_View_Click(object sender, EventArgs e)
         {
             FrmViews f = new FrmViews();
-            f.TxtContent.Text = TxtMsg.Text.ToString();
+            f.TxtContent.Text = TxtMsg.Text;
             f.Show();
         }
 

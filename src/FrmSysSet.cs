@@ -249,8 +249,8 @@ namespace LanbeLor
                 }
                 else
                 {
-                    string a = this.ss.ChangePwd(GVar.User, GVar.Pass, this.TxtNewPass.Text);
-                    if (a == "1")
+                    string result = this.ss.ChangePwd(GVar.User, GVar.Pass, this.TxtNewPass.Text);
+                    if (result == "1")
                     {
                         GVar.Pass = this.TxtNewPass.Text;
                         MessageBox.Show("密码修改成功!", "提醒");
@@ -264,7 +264,7 @@ namespace LanbeLor
         }
         private void BtnPassCancel_Click(object sender, EventArgs e)
         {
-            this.TxtNewPass.Text = (this.TxtRePass.Text = (this.TxtOldPass.Text = ""));
+            this.TxtNewPass.Text = this.TxtRePass.Text = this.TxtOldPass.Text = "";
         }
         private void BtnQMOK_Click(object sender, EventArgs e)
         {
