@@ -144,7 +144,6 @@ namespace LanbeLor
                 return;
             }
                 
-            int mID = System.Convert.ToInt32(GVSendMessage.Rows[RowIndex].Cells["ID"].Value);
             //批量删除
             int num = GVSendMessage.SelectedRows.Count;
             for (int i = 0; i < num; i++ )

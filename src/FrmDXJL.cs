@@ -40,17 +40,17 @@ namespace LanbeLor
         }
         private void MsgPageChang()
         {
-            int jLRecordCount = this.sms.GetJLRecordCount(GVar.User, GVar.Pass, this.sFilter);
-            int num = (int)Math.Ceiling((double)jLRecordCount * 1.0 / (double)this.nPageSize);
+            int recordCount = this.sms.GetJLRecordCount(GVar.User, GVar.Pass, this.sFilter);
+            int totalPage = (int)Math.Ceiling(recordCount * 1.0 / this.nPageSize);
             if (this.curPage == -9999)
             {
-                this.curPage = Math.Max(num, 1);
+                this.curPage = Math.Max(totalPage, 1);
             }
             else
             {
-                if (this.curPage > num)
+                if (this.curPage > totalPage)
                 {
-                    this.curPage = Math.Max(num, 1);
+                    this.curPage = Math.Max(totalPage, 1);
                 }
                 else
                 {
@@ -60,10 +60,10 @@ namespace LanbeLor
                     }
                 }
             }
-            DataSet jLPager = this.sms.GetJLPager(GVar.User, GVar.Pass, this.sFilter, this.sSort, (this.curPage - 1) * this.nPageSize, this.nPageSize);
-            this.LCur.Text = this.curPage.ToString() + "/" + num.ToString();
+            DataSet ds = this.sms.GetJLPager(GVar.User, GVar.Pass, this.sFilter, this.sSort, (this.curPage - 1) * this.nPageSize, this.nPageSize);
+            this.LCur.Text = this.curPage.ToString() + "/" + totalPage.ToString();
             this.GVSendMessage.MasterGridViewTemplate.AutoGenerateColumns = false;
-            this.GVSendMessage.DataSource = jLPager.Tables[0];
+            this.GVSendMessage.DataSource = ds.Tables[0];
         }
         private void LFirst_Click(object sender, EventArgs e)
         {
@@ -99,27 +99,27 @@ namespace LanbeLor
             {
                 return;
             }
-            string text = this.GVSendMessage.Rows[rowIndex].Cells[columnIndex].Value.ToString();
+            string cellValue = this.GVSendMessage.Rows[rowIndex].Cells[columnIndex].Value.ToString();
             if (this.GVSendMessage.Columns[columnIndex].HeaderText == "状态")
             {
-                e.CellElement.Text = ((text.ToLower() == "true") ? "成功" : "失败");
+                e.CellElement.Text = cellValue.ToLower() == "true" ? "成功" : "失败";
             }
             else
             {
                 if (this.GVSendMessage.Columns[columnIndex].HeaderText == "发送类型")
                 {
-                    if (string.IsNullOrEmpty(text))
+                    if (string.IsNullOrEmpty(cellValue))
                     {
                         e.CellElement.Text = "0";
                         return;
                     }
-                    int num = Convert.ToInt16(text);
-                    if (num <= 0 || num > this.arSign.Length)
+                    int msgType = Convert.ToInt16(cellValue);
+                    if (msgType <= 0 || msgType > this.arSign.Length)
                     {
                         e.CellElement.Text = "其它";
                         return;
                     }
-                    e.CellElement.Text = this.arSign[num - 1];
+                    e.CellElement.Text = this.arSign[msgType - 1];
                 }
             }
         }
@@ -128,7 +128,7 @@ namespace LanbeLor
         }
         private void BtnDel_Click(object sender, EventArgs e)
         {
-            string text = "";
+            string ids = "";
             if (this.GVSendMessage.CurrentCell == null)
             {
                 return;
@@ -139,17 +139,16 @@ namespace LanbeLor
             {
                 return;
             }
-            int num = Convert.ToInt32(this.GVSendMessage.Rows[rowIndex].Cells["ID"].Value);
             for (int i = 0; i < this.GVSendMessage.SelectedRows.Count; i++)
             {
-                text = text + this.GVSendMessage.SelectedRows[i].Cells["ID"].Value + ",";
+                ids = ids + this.GVSendMessage.SelectedRows[i].Cells["ID"].Value + ",";
             }
-            if (text == "")
+            if (ids == "")
             {
                 return;
             }
-            text = text.Substring(0, text.Length - 1);
-            if (this.sms.DeleteDXJLT(GVar.User, GVar.Pass, text) <= 0)
+            ids = ids.Substring(0, ids.Length - 1);
+            if (this.sms.DeleteDXJLT(GVar.User, GVar.Pass, ids) <= 0)
             {
                 MessageBox.Show("短信记录删除失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -211,9 +210,8 @@ namespace LanbeLor
             {
                 return;
             }
-            int lot = Convert.ToInt32(this.GVSendMessage.CurrentRow.Cells["Lot"].Value);
             FrmDisSend frmDisSend = new FrmDisSend();
-            frmDisSend.Lot = lot;
+            frmDisSend.Lot = Convert.ToInt32(this.GVSendMessage.CurrentRow.Cells["Lot"].Value);
             frmDisSend.fdxjl = this;
             frmDisSend.Show();
         }
@@ -223,8 +221,7 @@ namespace LanbeLor
             {
                 return;
             }
-            object value = e.NewRow.Cells["Content"].Value;
-            this.toolTip1.Show(value.ToString(), this.GVSendMessage, 5000);
+            this.toolTip1.Show(e.NewRow.Cells["Content"].Value.ToString(), this.GVSendMessage, 5000);
         }
         private void GVSendMessage_SelectionChanged(object sender, EventArgs e)
         {

@@ -109,7 +109,7 @@ namespace LanbeLor
 
         private void BtnDel_Click(object sender, EventArgs e)
         {
-            string ID = "";
+            string ids = "";
             if (this.GVSendMessage.CurrentCell == null)
                 return;
             int rowIndex = this.GVSendMessage.CurrentCell.RowIndex;
@@ -117,15 +117,13 @@ namespace LanbeLor
             if (rowIndex == -1 || columnIndex == -1)
                 return;
 
-            int CurID = Convert.ToInt32(this.GVSendMessage.Rows[rowIndex].Cells["ID"].Value);
-
             for (int i = 0; i < this.GVSendMessage.SelectedRows.Count; i++)
             {
-                ID += this.GVSendMessage.SelectedRows[i].Cells["ID"].Value + ",";
+                ids += this.GVSendMessage.SelectedRows[i].Cells["ID"].Value + ",";
             }
-            ID = ID.Substring(0, ID.Length - 1);
+            ids = ids.Substring(0, ids.Length - 1);
 
-            int Res = sms.DeletehfDX(ID);
+            int Res = sms.DeletehfDX(ids);
             if (Res <= 0)
             {
                 MessageBox.Show("短信记录删除失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Information);
