@@ -33,7 +33,7 @@ insert into Keyword values('发票'),('代开'),('赌博');";
             bool fresh = !File.Exists(path);
             cn = new SqliteConnection("Data Source=" + path);
             cn.Open();
-            if (fresh) X(Schema);
+            if (fresh) Execute(Schema);
         }
 
         // Values go in as @p0, @p1, ...
@@ -44,29 +44,29 @@ insert into Keyword values('发票'),('代开'),('赌博');";
             return c;
         }
 
-        public static DataSet Q(string sql, params object[] p)
+        public static DataSet Query(string sql, params object[] p)
         {
             var ds = new DataSet();
             lock (cn) new SqliteDataAdapter(Cmd(sql, p)).Fill(ds);
             return ds;
         }
 
-        public static object S(string sql, params object[] p) { lock (cn) return Cmd(sql, p).ExecuteScalar(); }
+        public static object Scalar(string sql, params object[] p) { lock (cn) return Cmd(sql, p).ExecuteScalar(); }
 
-        public static int X(string sql, params object[] p) { lock (cn) return Cmd(sql, p).ExecuteNonQuery(); }
+        public static int Execute(string sql, params object[] p) { lock (cn) return Cmd(sql, p).ExecuteNonQuery(); }
 
-        public static int N(string sql, params object[] p) { return Convert.ToInt32(S(sql, p)); }
+        public static int Int(string sql, params object[] p) { return Convert.ToInt32(Scalar(sql, p)); }
 
         // The account's ID; a wrong user/password pair fails the call.
         public static object Auth(string user, string pass)
         {
-            return S("select ID from Member where UserName=@p0 and Pass=@p1", user, pass) ?? throw new FaultException("用户名或密码错误");
+            return Scalar("select ID from Member where UserName=@p0 and Pass=@p1", user, pass) ?? throw new FaultException("用户名或密码错误");
         }
 
         // One page of "select * from <from>", @p0 being the account's ID.
         public static DataSet Page(string from, string sort, int start, int size, object id)
         {
-            return Q("select * from " + from + " order by " + sort + " limit @p1 offset @p2", id, size, Math.Max(start, 0));
+            return Query("select * from " + from + " order by " + sort + " limit @p1 offset @p2", id, size, Math.Max(start, 0));
         }
     }
 }
